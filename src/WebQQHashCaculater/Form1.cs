@@ -1,0 +1,46 @@
+using MSScriptControl;
+using System;
+using System.Windows.Forms;
+
+namespace WebQQHashCaculater
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void buttonCaculater_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ScriptControlClass sc = new ScriptControlClass();
+                sc.Language = "javascript";
+                sc.Reset();
+                sc.Eval(textBoxJS.Text.Trim());
+                object[] objs = new object[] { textBoxQQ.Text, textBoxPtwebqq.Text };
+
+                object jsresult = sc.Run("P", ref objs);
+                textBoxResult.Text = jsresult.ToString();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void linkLabelGetAuto_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                string content = HttpUtils.Get("http://hash.codesite.example/hash.txt", "utf-8");
+                textBoxJS.Text = content;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+    }
+}
