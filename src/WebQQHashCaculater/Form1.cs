@@ -17,6 +17,7 @@ namespace WebQQHashCaculater
             {
                 ScriptControlClass sc = new ScriptControlClass();
                 sc.Language = "javascript";
+                sc.UseSafeSubset = true;
                 sc.Reset();
                 sc.Eval(textBoxJS.Text.Trim());
                 object[] objs = new object[] { textBoxQQ.Text, textBoxPtwebqq.Text };

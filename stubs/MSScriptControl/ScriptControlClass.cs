@@ -1,18 +1,26 @@
 // Stand-in for the Windows Script Control (msscript.ocx, a COM component that cannot be had here):
-// only the members that Form1 calls, with the script run by the Jint interpreter.
+// only the members that Form1 calls, with the script run by the Jint interpreter. Outside the safe subset a
+// script reaches the system's objects (here the .NET types, as the real control's reach ActiveX objects).
 using Jint;
 
 namespace MSScriptControl
 {
     public class ScriptControlClass
     {
-        private Engine engine = new Engine();
+        private Engine engine;
+
+        public ScriptControlClass()
+        {
+            Reset();
+        }
 
         public string Language { get; set; }
 
+        public bool UseSafeSubset { get; set; }
+
         public void Reset()
         {
-            engine = new Engine();
+            engine = UseSafeSubset ? new Engine() : new Engine(options => options.AllowClr());
         }
 
         public object Eval(string expression)

@@ -12,17 +12,19 @@ namespace WebQQHashCaculater.Tests
     {
         private const string Script = "// 哈希\nfunction P(qq, ptwebqq) { return qq.length + ':' + ptwebqq.toUpperCase(); }";
 
-        [Fact]
-        public void CalculateShowsWhatTheScriptsPReturns()
+        [Theory]
+        [InlineData(Script, "5:ABC")]
+        [InlineData("function P(qq, ptwebqq) { return typeof System; }", "undefined")]
+        public void CalculateShowsWhatTheScriptsPReturns(string script, string result)
         {
             using (Form1 form = new Form1())
             {
                 form.Show();
-                form.Controls["textBoxJS"].Text = Script;
+                form.Controls["textBoxJS"].Text = script;
                 form.Controls["textBoxQQ"].Text = "12345";
                 form.Controls["textBoxPtwebqq"].Text = "abc";
                 ((Button)form.Controls["buttonCaculater"]).PerformClick();
-                Assert.Equal("5:ABC", form.Controls["textBoxResult"].Text);
+                Assert.Equal(result, form.Controls["textBoxResult"].Text);
             }
         }
 
