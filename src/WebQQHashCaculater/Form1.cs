@@ -22,8 +22,7 @@ namespace WebQQHashCaculater
                 sc.Eval(textBoxJS.Text.Trim());
                 object[] objs = new object[] { textBoxQQ.Text, textBoxPtwebqq.Text };
 
-                object jsresult = sc.Run("P", ref objs);
-                textBoxResult.Text = jsresult.ToString();
+                textBoxResult.Text = sc.Run("P", ref objs).ToString();
             }
             catch (Exception ex)
             {
@@ -35,8 +34,7 @@ namespace WebQQHashCaculater
         {
             try
             {
-                string content = HttpUtils.Get("http://hash.codesite.example/hash.txt", "utf-8");
-                textBoxJS.Text = content;
+                textBoxJS.Text = HttpUtils.Get("http://hash.codesite.example/hash.txt", "utf-8");
             }
             catch (Exception ex)
             {
