@@ -50,7 +50,7 @@ namespace WebQQHashCaculater
             else
                 enc = Encoding.GetEncoding("utf-8");
 
-            HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
+            WebRequest req = WebRequest.Create(url);
             req.Method = method;
             req.Timeout = Timeout;
             req.Headers.Set("Pragma", "no-cache");
